@@ -1,0 +1,42 @@
+using System.Collections;
+using Rdl;
+
+namespace GarneTia.ReportParser
+{
+	public class CategoryAxisType
+	{
+		private AxisType _Axis;
+
+		public AxisType Axis
+		{
+			get
+			{
+				if (null == _Axis) { _Axis = new AxisType(); }
+				return this._Axis;
+			}
+			set
+			{
+				this._Axis = value;
+			}
+		}
+
+		public Rdl.CategoryAxisType Write()
+		{
+			Rdl.CategoryAxisType rv;
+
+			rv = new Rdl.CategoryAxisType();
+
+			ArrayList valArray = new ArrayList();
+
+			if ((this._Axis != null))
+			{
+				valArray.Add(this._Axis.Write());
+			}
+
+			rv.Items = valArray.ToArray();
+			valArray = null;
+			return rv;
+		}
+
+	}
+}
