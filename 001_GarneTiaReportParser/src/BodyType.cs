@@ -4,7 +4,7 @@
  * Report.Write, and Report.Write calls it.
  */
 using System.Collections;
-using Rdl;
+using GarneTia.ReportParser.Rdl;
 
 namespace GarneTia.ReportParser
 {

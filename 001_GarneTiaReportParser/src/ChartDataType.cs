@@ -1,5 +1,5 @@
 using System.Collections.Generic;
-using Rdl;
+using GarneTia.ReportParser.Rdl;
 
 namespace GarneTia.ReportParser
 {

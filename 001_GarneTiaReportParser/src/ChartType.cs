@@ -7,7 +7,7 @@
  */
 using System;
 using System.Collections;
-using Rdl;
+using GarneTia.ReportParser.Rdl;
 
 namespace GarneTia.ReportParser
 {

@@ -1,6 +1,6 @@
 using System;
 using System.Collections;
-using Rdl;
+using GarneTia.ReportParser.Rdl;
 
 namespace GarneTia.ReportParser
 {

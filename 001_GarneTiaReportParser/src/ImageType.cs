@@ -10,15 +10,15 @@ namespace GarneTia.ReportParser
         private string _Bookmark = null;
         private CustomPropertiesType _CustomProperties = null;
         private string _DataElementName = null;
-        private GarneTia.Rdl.ImageTypeDataElementOutput _DataElementOutput;
+        private GarneTia.ReportParser.Rdl.ImageTypeDataElementOutput _DataElementOutput;
         private string _Height = null;
         private string _Label = null;
         private string _Left = null;
         private string _LinkToChild = null;
         private string _MIMEType = null;
         private string _RepeatWith = null;
-        private GarneTia.Rdl.ImageTypeSizing _Sizing;
-        private GarneTia.Rdl.ImageTypeSource _Source;
+        private GarneTia.ReportParser.Rdl.ImageTypeSizing _Sizing;
+        private GarneTia.ReportParser.Rdl.ImageTypeSource _Source;
         private StyleType _Style = null;
         private string _ToolTip = null;
         private string _Top = null;
@@ -67,7 +67,7 @@ namespace GarneTia.ReportParser
             }
             set { this._DataElementName = value; }
         }
-        public GarneTia.Rdl.ImageTypeDataElementOutput DataElementOutput
+        public GarneTia.ReportParser.Rdl.ImageTypeDataElementOutput DataElementOutput
         {
             get
             {
@@ -123,7 +123,7 @@ namespace GarneTia.ReportParser
             }
             set { this._RepeatWith = value; }
         }
-        public GarneTia.Rdl.ImageTypeSizing Sizing
+        public GarneTia.ReportParser.Rdl.ImageTypeSizing Sizing
         {
             get
             {
@@ -131,7 +131,7 @@ namespace GarneTia.ReportParser
             }
             set { this._Sizing = value; }
         }
-        public GarneTia.Rdl.ImageTypeSource Source
+        public GarneTia.ReportParser.Rdl.ImageTypeSource Source
         {
             get
             {
@@ -197,10 +197,10 @@ namespace GarneTia.ReportParser
             }
             set { this._ZIndex = value; }
         }
-        public GarneTia.Rdl.ImageType Write()
+        public GarneTia.ReportParser.Rdl.ImageType Write()
         {
 
-            GarneTia.Rdl.ImageType imageType1 = new GarneTia.Rdl.ImageType();
+            GarneTia.ReportParser.Rdl.ImageType imageType1 = new GarneTia.ReportParser.Rdl.ImageType();
             System.Collections.ArrayList itemsList = new System.Collections.ArrayList();
             System.Collections.ArrayList itemsIdList = new System.Collections.ArrayList();
             imageType1.Name = this.nameField;
@@ -297,7 +297,7 @@ namespace GarneTia.ReportParser
             }
 
             imageType1.Items = itemsList.ToArray();
-            imageType1.ItemsElementName = (GarneTia.Rdl.ItemsChoiceType15[])itemsIdList.ToArray(typeof(Rdl.ItemsChoiceType15));
+            imageType1.ItemsElementName = (GarneTia.ReportParser.Rdl.ItemsChoiceType15[])itemsIdList.ToArray(typeof(Rdl.ItemsChoiceType15));
             itemsIdList = null;
             itemsList = null;
             return imageType1;

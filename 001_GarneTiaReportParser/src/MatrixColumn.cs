@@ -1,7 +1,7 @@
 using System.Collections.Generic;
 using System.Linq;
 using System.Xml.Serialization;
-using Rdl = RdlEngine.Resources;
+using Rdl = GarneTia.ReportParser.Rdl;
 using System.Collections;
 
 namespace GarneTia.ReportParser

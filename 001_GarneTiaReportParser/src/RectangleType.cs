@@ -10,7 +10,7 @@ namespace GarneTia.ReportParser
         private string _Bookmark = null;
         private CustomPropertiesType _CustomProperties = null;
         private string _DataElementName = null;
-        private GarneTia.Rdl.RectangleTypeDataElementOutput _DataElementOutput;
+        private GarneTia.ReportParser.Rdl.RectangleTypeDataElementOutput _DataElementOutput;
         private string _Height = null;
         private string _Label = null;
         private string _Left = null;
@@ -66,7 +66,7 @@ namespace GarneTia.ReportParser
             }
             set { this._DataElementName = value; }
         }
-        public GarneTia.Rdl.RectangleTypeDataElementOutput DataElementOutput
+        public GarneTia.ReportParser.Rdl.RectangleTypeDataElementOutput DataElementOutput
         {
             get
             {
@@ -189,10 +189,10 @@ namespace GarneTia.ReportParser
             }
             set { this._ZIndex = value; }
         }
-        public GarneTia.Rdl.RectangleType Write()
+        public GarneTia.ReportParser.Rdl.RectangleType Write()
         {
 
-            GarneTia.Rdl.RectangleType rectangleType1 = new GarneTia.Rdl.RectangleType();
+            GarneTia.ReportParser.Rdl.RectangleType rectangleType1 = new GarneTia.ReportParser.Rdl.RectangleType();
             System.Collections.ArrayList itemsList = new System.Collections.ArrayList();
             System.Collections.ArrayList itemsIdList = new System.Collections.ArrayList();
             rectangleType1.Name = this.nameField;
@@ -290,7 +290,7 @@ namespace GarneTia.ReportParser
             }
 
             rectangleType1.Items = itemsList.ToArray();
-            rectangleType1.ItemsElementName = (GarneTia.Rdl.ItemsChoiceType12[])itemsIdList.ToArray(typeof(Rdl.ItemsChoiceType12));
+            rectangleType1.ItemsElementName = (GarneTia.ReportParser.Rdl.ItemsChoiceType12[])itemsIdList.ToArray(typeof(Rdl.ItemsChoiceType12));
             itemsIdList = null;
             itemsList = null;
             return rectangleType1;

@@ -9,7 +9,7 @@
 using System.IO;
 using System.Xml.Serialization;
 using System.Collections;
-using Rdl;
+using GarneTia.ReportParser.Rdl;
 
 namespace GarneTia.ReportParser
 {
@@ -378,6 +378,16 @@ namespace GarneTia.ReportParser
             // instead of at the end.
             ms.Position=0;
 			return ms;
+		}
+		/// <summary>
+		/// Writes the same XML as GetStream to the file at path, replacing any file already there.
+		/// </summary>
+		public void Write(string path)
+		{
+			using (MemoryStream ms=GetStream())
+			{
+				File.WriteAllBytes(path, ms.ToArray());
+			}
 		}
 	}
 }

@@ -5,7 +5,7 @@
  * results into Items, with no parallel list of element tags.
  */
 using System.Collections;
-using Rdl;
+using GarneTia.ReportParser.Rdl;
 
 namespace GarneTia.ReportParser
 {

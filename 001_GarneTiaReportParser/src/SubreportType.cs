@@ -10,7 +10,7 @@ namespace GarneTia.ReportParser
         private string _Bookmark = null;
         private CustomPropertiesType _CustomProperties = null;
         private string _DataElementName = null;
-        private GarneTia.Rdl.SubreportTypeDataElementOutput _DataElementOutput;
+        private GarneTia.ReportParser.Rdl.SubreportTypeDataElementOutput _DataElementOutput;
         private string _Height = null;
         private string _Label = null;
         private string _Left = null;
@@ -67,7 +67,7 @@ namespace GarneTia.ReportParser
             }
             set { this._DataElementName = value; }
         }
-        public GarneTia.Rdl.SubreportTypeDataElementOutput DataElementOutput
+        public GarneTia.ReportParser.Rdl.SubreportTypeDataElementOutput DataElementOutput
         {
             get
             {
@@ -198,10 +198,10 @@ namespace GarneTia.ReportParser
             }
             set { this._ZIndex = value; }
         }
-        public GarneTia.Rdl.SubreportType Write()
+        public GarneTia.ReportParser.Rdl.SubreportType Write()
         {
 
-            GarneTia.Rdl.SubreportType subreportType1 = new GarneTia.Rdl.SubreportType();
+            GarneTia.ReportParser.Rdl.SubreportType subreportType1 = new GarneTia.ReportParser.Rdl.SubreportType();
             System.Collections.ArrayList itemsList = new System.Collections.ArrayList();
             System.Collections.ArrayList itemsIdList = new System.Collections.ArrayList();
             subreportType1.Name = this.nameField;
@@ -304,7 +304,7 @@ namespace GarneTia.ReportParser
             }
 
             subreportType1.Items = itemsList.ToArray();
-            subreportType1.ItemsElementName = (GarneTia.Rdl.ItemsChoiceType16[])itemsIdList.ToArray(typeof(Rdl.ItemsChoiceType16));
+            subreportType1.ItemsElementName = (GarneTia.ReportParser.Rdl.ItemsChoiceType16[])itemsIdList.ToArray(typeof(Rdl.ItemsChoiceType16));
             itemsIdList = null;
             itemsList = null;
             return subreportType1;

@@ -1,7 +1,7 @@
 using System.Collections.Generic;
 using System.Linq;
 using System.Collections;
-using Rdl = RdlEngine.Resources;
+using Rdl = GarneTia.ReportParser.Rdl;
 
 namespace GarneTia.ReportParser
 {

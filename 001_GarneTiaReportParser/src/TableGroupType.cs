@@ -1,6 +1,6 @@
 using System.Linq;
 using System.Collections;
-using Rdl = RdlEngine.Resources;
+using Rdl = GarneTia.ReportParser.Rdl;
 
 namespace GarneTia.ReportParser
 {

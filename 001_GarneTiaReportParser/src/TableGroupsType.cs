@@ -1,6 +1,6 @@
 using System.Collections.Generic;
 using System.Xml.Serialization;
-using Rdl = RdlEngine.Resources;
+using Rdl = GarneTia.ReportParser.Rdl;
 
 namespace GarneTia.ReportParser
 {

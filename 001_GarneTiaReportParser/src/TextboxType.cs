@@ -12,8 +12,8 @@ namespace GarneTia.ReportParser
         private bool? _CanShrink = null;
         private CustomPropertiesType _CustomProperties = null;
         private string _DataElementName = null;
-        private GarneTia.Rdl.TextboxTypeDataElementOutput _DataElementOutput;
-        private GarneTia.Rdl.TextboxTypeDataElementStyle _DataElementStyle;
+        private GarneTia.ReportParser.Rdl.TextboxTypeDataElementOutput _DataElementOutput;
+        private GarneTia.ReportParser.Rdl.TextboxTypeDataElementStyle _DataElementStyle;
         private string _Height = null;
         private string _HideDuplicates = null;
         private string _Label = null;
@@ -86,7 +86,7 @@ namespace GarneTia.ReportParser
             }
             set { this._DataElementName = value; }
         }
-        public GarneTia.Rdl.TextboxTypeDataElementOutput DataElementOutput
+        public GarneTia.ReportParser.Rdl.TextboxTypeDataElementOutput DataElementOutput
         {
             get
             {
@@ -94,7 +94,7 @@ namespace GarneTia.ReportParser
             }
             set { this._DataElementOutput = value; }
         }
-        public GarneTia.Rdl.TextboxTypeDataElementStyle DataElementStyle
+        public GarneTia.ReportParser.Rdl.TextboxTypeDataElementStyle DataElementStyle
         {
             get
             {
@@ -226,10 +226,10 @@ namespace GarneTia.ReportParser
             }
             set { this._ZIndex = value; }
         }
-        public GarneTia.Rdl.TextboxType Write()
+        public GarneTia.ReportParser.Rdl.TextboxType Write()
         {
 
-            GarneTia.Rdl.TextboxType textboxType1 = new GarneTia.Rdl.TextboxType();
+            GarneTia.ReportParser.Rdl.TextboxType textboxType1 = new GarneTia.ReportParser.Rdl.TextboxType();
             System.Collections.ArrayList itemsList = new System.Collections.ArrayList();
             System.Collections.ArrayList itemsIdList = new System.Collections.ArrayList();
             textboxType1.Name = this.nameField;
@@ -344,7 +344,7 @@ namespace GarneTia.ReportParser
             }
 
             textboxType1.Items = itemsList.ToArray();
-            textboxType1.ItemsElementName = (GarneTia.Rdl.ItemsChoiceType14[])itemsIdList.ToArray(typeof(Rdl.ItemsChoiceType14));
+            textboxType1.ItemsElementName = (GarneTia.ReportParser.Rdl.ItemsChoiceType14[])itemsIdList.ToArray(typeof(Rdl.ItemsChoiceType14));
             itemsIdList = null;
             itemsList = null;
             return textboxType1;

@@ -15,10 +15,10 @@ namespace GarneTia.ReportParser
             }
             set { this._InitialState = value; }
         }
-        public GarneTia.Rdl.ToggleImageType Write()
+        public GarneTia.ReportParser.Rdl.ToggleImageType Write()
         {
 
-            GarneTia.Rdl.ToggleImageType toggleImageType1 = new GarneTia.Rdl.ToggleImageType();
+            GarneTia.ReportParser.Rdl.ToggleImageType toggleImageType1 = new GarneTia.ReportParser.Rdl.ToggleImageType();
             System.Collections.ArrayList itemsList = new System.Collections.ArrayList();
             if (this._InitialState != null)
             {

@@ -33,10 +33,10 @@ namespace GarneTia.ReportParser
             }
             set { this._SortTarget = value; }
         }
-        public GarneTia.Rdl.UserSortType Write()
+        public GarneTia.ReportParser.Rdl.UserSortType Write()
         {
 
-            GarneTia.Rdl.UserSortType userSortType1 = new GarneTia.Rdl.UserSortType();
+            GarneTia.ReportParser.Rdl.UserSortType userSortType1 = new GarneTia.ReportParser.Rdl.UserSortType();
             System.Collections.ArrayList itemsList = new System.Collections.ArrayList();
             System.Collections.ArrayList itemsIdList = new System.Collections.ArrayList();
             if (this._SortExpression != null)
@@ -56,7 +56,7 @@ namespace GarneTia.ReportParser
             }
 
             userSortType1.Items = itemsList.ToArray();
-            userSortType1.ItemsElementName = (GarneTia.Rdl.ItemsChoiceType13[])itemsIdList.ToArray(typeof(Rdl.ItemsChoiceType13));
+            userSortType1.ItemsElementName = (GarneTia.ReportParser.Rdl.ItemsChoiceType13[])itemsIdList.ToArray(typeof(Rdl.ItemsChoiceType13));
             itemsIdList = null;
             itemsList = null;
             return userSortType1;

@@ -1,0 +1,12 @@
+namespace GarneTia.ReportParser
+{
+	public class CustomPropertiesType
+	{
+		public CustomPropertiesType() { }
+
+		public Rdl.CustomPropertiesType Write()
+		{
+			return new Rdl.CustomPropertiesType();
+		}
+	}
+}

@@ -1,0 +1,12 @@
+namespace GarneTia.ReportParser
+{
+	public class ListType
+	{
+		public ListType() { }
+
+		public Rdl.ListType Write()
+		{
+			return new Rdl.ListType();
+		}
+	}
+}
