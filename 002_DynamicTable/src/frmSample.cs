@@ -4,7 +4,9 @@ using System.Data;
 using System.IO;
 using System.Windows.Forms;
 using Microsoft.Reporting.WinForms;
-using GarneTiaReport;
+using GarneTia.ReportParser;
+using GarneTiaReport = GarneTia.ReportParser;
+using Rdl = GarneTia.ReportParser.Rdl;
 using System.Drawing.Imaging;
 using System.Drawing;
 
@@ -112,7 +114,7 @@ namespace DynamicTable
         }
         void ShowReport()
         {
-            tabControl1.TabPages[1].Select();
+            tabControl1.SelectedTab = tabControl1.TabPages[1];
             tabControl1.TabPages[1].Show();
             reportViewer1.Reset();
             reportViewer1.LocalReport.LoadReportDefinition(rpt.GetStream());
