@@ -70,10 +70,14 @@ namespace Tests
 			return report;
 		}
 
+		private static string TextboxValue(XElement parent)
+		{
+			return (string)parent.Element(Rd + "ReportItems").Element(Rd + "Textbox").Element(Rd + "Value");
+		}
+
 		private static string[] Values(XElement row)
 		{
-			return row.Element(Rd + "TableCells").Elements(Rd + "TableCell")
-				.Select(c => (string)c.Element(Rd + "ReportItems").Element(Rd + "Textbox").Element(Rd + "Value")).ToArray();
+			return row.Element(Rd + "TableCells").Elements(Rd + "TableCell").Select(TextboxValue).ToArray();
 		}
 
 		[Fact]
@@ -148,11 +152,6 @@ namespace Tests
 			matrix.ColumnGroupings.Add(products);
 			report.Body.ReportItems.Add(matrix.Name, matrix);
 			return report;
-		}
-
-		private static string TextboxValue(XElement parent)
-		{
-			return (string)parent.Element(Rd + "ReportItems").Element(Rd + "Textbox").Element(Rd + "Value");
 		}
 
 		[Fact]
