@@ -15,7 +15,7 @@ namespace Tests
 {
 	public class ProgramTests
 	{
-		private const string ReportFile = "C:\\report.rdlc";
+		private static readonly string ReportFile = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.MyDocuments), "report.rdlc");
 		private static readonly XNamespace Rd = ReportTests.Rd;
 
 		/// <summary>
@@ -166,7 +166,7 @@ namespace Tests
 		}
 
 		[Fact]
-		public void S4_ShowReportFromFileLoadsTheWrittenFileWithTheData()
+		public void S4_ShowReportFromFileLoadsTheWrittenFileWithTheDataAndLogo()
 		{
 			File.Delete(ReportFile);
 			WithForm(form =>
@@ -175,10 +175,12 @@ namespace Tests
 				Assert.False(button.Visible);
 				Find<Button>(form, "button1").PerformClick();
 				string definition = File.ReadAllText(ReportFile);
+				string fromMemory = Shown(form);
 
 				typeof(frmSample).GetMethod("button3_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, new object[] { button, EventArgs.Empty });
 
-				Assert.Equal(definition + Environment.NewLine + "Data source SalesData: 9 rows" + Environment.NewLine, Shown(form));
+				Assert.StartsWith(definition + Environment.NewLine + "Data source SalesData: 9 rows" + Environment.NewLine + "Parameter imglogo_base64: ", fromMemory);
+				Assert.Equal(fromMemory, Shown(form));
 			});
 			File.Delete(ReportFile);
 		}

@@ -16,6 +16,7 @@ namespace DynamicTable
     public partial class frmSample : Form
     {
         private DataSet m_dataSet;
+        private static readonly string ReportFile = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.MyDocuments), "report.rdlc");
 
         
         public frmSample()
@@ -82,6 +83,7 @@ namespace DynamicTable
             catch (Exception e)
             {
                 MessageBox.Show(e.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                panel1.Enabled = false;
             }
         }
 
@@ -110,7 +112,7 @@ namespace DynamicTable
         {
             var ms = new System.IO.MemoryStream();
             bmp.Save(ms, System.Drawing.Imaging.ImageFormat.Jpeg);
-            return Convert.ToBase64String(ms.GetBuffer()); //Get Base64
+            return Convert.ToBase64String(ms.ToArray()); //Get Base64
         }
         void ShowReport()
         {
@@ -125,7 +127,7 @@ namespace DynamicTable
             reportViewer1.RefreshReport();
 
             //And write it to a file
-            rpt.Write("C:\\report.rdlc");
+            rpt.Write(ReportFile);
         }
         #region Number of columns & its width configuring  
 
@@ -583,16 +585,19 @@ namespace DynamicTable
 
         private void button3_Click(object sender, EventArgs e)
         {
-            if (!File.Exists("C:\\report.rdlc")) CreateReport();
+            if (!File.Exists(ReportFile)) CreateReport();
 
 
-            FileStream fstream = new FileStream("C:\\report.rdlc", FileMode.Open, FileAccess.Read);
+            FileStream fstream = new FileStream(ReportFile, FileMode.Open, FileAccess.Read);
             fstream.Position = 0;
             fstream.Flush();
 
             reportViewer1.Reset();
             reportViewer1.LocalReport.LoadReportDefinition(fstream);
             reportViewer1.LocalReport.DataSources.Add(new ReportDataSource(m_dataSet.Tables[0].TableName, m_dataSet.Tables[0]));
+            reportViewer1.LocalReport.SetParameters(
+                new ReportParameter("imglogo_base64", ImageToString(DynamicTable.Properties.Resources.logo_madrid))
+            );
             reportViewer1.RefreshReport();
 
 
