@@ -61,12 +61,12 @@ namespace DynamicTable
             ReportOptionsDialog ColumnsAvailableDialog = new ReportOptionsDialog(source, target);
             if (ColumnsAvailableDialog.ShowDialog() != DialogResult.OK) return;
 
-            List<String> seleted_cols = ColumnsAvailableDialog.GetSelectedFields();
+            List<String> selected_cols = ColumnsAvailableDialog.GetSelectedFields();
 
             for (int a = 0; a < dataGridView1.ColumnCount; a++)
             {
 
-                dataGridView1.Columns[a].Visible = seleted_cols.Contains(dataGridView1.Columns[a].Name);
+                dataGridView1.Columns[a].Visible = selected_cols.Contains(dataGridView1.Columns[a].Name);
 
             }
         }
@@ -87,7 +87,7 @@ namespace DynamicTable
             }
         }
 
-        private void Form2_Load(object sender, EventArgs e)
+        private void frmSample_Load(object sender, EventArgs e)
         {
             OpenDataFile("test.xml");
            
@@ -116,8 +116,8 @@ namespace DynamicTable
         }
         void ShowReport()
         {
-            tabControl1.SelectedTab = tabControl1.TabPages[1];
-            tabControl1.TabPages[1].Show();
+            tabControl1.SelectedTab = tabPage2;
+            tabPage2.Show();
             reportViewer1.Reset();
             reportViewer1.LocalReport.LoadReportDefinition(rpt.GetStream());
             reportViewer1.LocalReport.DataSources.Add(new ReportDataSource(m_dataSet.Tables[0].TableName, m_dataSet.Tables[0]));
@@ -321,9 +321,9 @@ namespace DynamicTable
             chart1.Palette = Rdl.ChartTypePalette.Default;
             chart1.Type = Rdl.ChartTypeType.Column;
 
-             var format = new GarneTiaReport.ChartSeriesType();
-            chart1.ChartData.Add(format);
-            format = null;
+            var series = new GarneTiaReport.ChartSeriesType();
+            chart1.ChartData.Add(series);
+            series = null;
             var dp = new GarneTiaReport.DataPointType();
             chart1.ChartData[0].DataPoints.Add(dp);
             dp = null;
@@ -520,7 +520,7 @@ namespace DynamicTable
                 cell.ReportItems.Textbox.Name = "textbox_r4_c" + a;
                 if (source[a] == "Sales")
                 {
-                    cell.ReportItems.Textbox.Value = String.Format("=System.Convert.ToSingle(Fields!Sales.Value)/1000");
+                    cell.ReportItems.Textbox.Value = "=System.Convert.ToSingle(Fields!Sales.Value)/1000";
                     cell.ReportItems.Textbox.Style.Format = "#,##0.00 €";
                 }
                 cell.ReportItems.Textbox.Style.FontSize = "8pt";
@@ -561,14 +561,14 @@ namespace DynamicTable
             #endregion
 
             #region Draw line
-            LineType lnHeader = new LineType();
-            lnHeader.Name = "lineaFooter";
-            lnHeader.Style.BorderStyle.Default = "Solid";
-            lnHeader.Height = "1pt";
-            lnHeader.Top = "0.5cm";
-            lnHeader.Left = "0.5cm";
-            lnHeader.Width = "20cm";
-            rpt.PageFooter.ReportItems.Add(lnHeader.Name, lnHeader);
+            LineType lnFooter = new LineType();
+            lnFooter.Name = "lineaFooter";
+            lnFooter.Style.BorderStyle.Default = "Solid";
+            lnFooter.Height = "1pt";
+            lnFooter.Top = "0.5cm";
+            lnFooter.Left = "0.5cm";
+            lnFooter.Width = "20cm";
+            rpt.PageFooter.ReportItems.Add(lnFooter.Name, lnFooter);
             #endregion
         }
         #endregion
