@@ -72,7 +72,7 @@ namespace GarneTia.ReportParser
 			// before this call.
 			if (_ReportItems != null) { vlist.Add(_ReportItems.Write()); vchoice.Add(Rdl.ItemsChoiceType34.ReportItems); }
 			if (_Style != null) { vlist.Add(_Style.Write()); vchoice.Add(Rdl.ItemsChoiceType34.Style); }
-			ret.Items = (object[])vlist.ToArray();
+			ret.Items = vlist.ToArray();
 			ret.ItemsElementName = (Rdl.ItemsChoiceType34[])vchoice.ToArray(typeof(Rdl.ItemsChoiceType34));
 			vchoice = null;
 			vlist = null;

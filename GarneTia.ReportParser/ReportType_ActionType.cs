@@ -66,7 +66,7 @@ namespace GarneTia.ReportParser
 			if (_Drillthrough != null) { vlist.Add(_Drillthrough.Write()); vchoice.Add(Rdl.ItemsChoiceType8.Drillthrough); }
 			if (_Hyperlink != null) { vlist.Add(_Hyperlink); vchoice.Add(Rdl.ItemsChoiceType8.Hyperlink); }
 			if (_Label != null) { vlist.Add(_Label); vchoice.Add(Rdl.ItemsChoiceType8.Label); }
-			ret.Items = (object[])vlist.ToArray();
+			ret.Items = vlist.ToArray();
 			// The typed ToArray overload is needed here; the plain ToArray returns object[], and
 			// casting that to an enum array would throw InvalidCastException.
 			ret.ItemsElementName = (Rdl.ItemsChoiceType8[])vchoice.ToArray(typeof(Rdl.ItemsChoiceType8));
@@ -116,7 +116,7 @@ namespace GarneTia.ReportParser
 			if (_BookmarkLink != null) { vlist.Add(_BookmarkLink); vchoice.Add(Rdl.ItemsChoiceType7.BookmarkLink); }
 			if (_Parameters != null) { vlist.Add(_Parameters.Write()); vchoice.Add(Rdl.ItemsChoiceType7.Parameters); }
 			if (_ReportName != null) { vlist.Add(_ReportName); vchoice.Add(Rdl.ItemsChoiceType7.ReportName); }
-			ret.Items = (object[])vlist.ToArray();
+			ret.Items = vlist.ToArray();
 			ret.ItemsElementName = (Rdl.ItemsChoiceType7[])vchoice.ToArray(typeof(Rdl.ItemsChoiceType7));
 			vchoice = null;
 			vlist = null;
@@ -170,7 +170,7 @@ namespace GarneTia.ReportParser
 			ret.Name = nameField;
 			if (_Omit != null) { vlist.Add(_Omit); vchoice.Add(Rdl.ItemsChoiceType6.Omit); }
 			if (_Value != null) { vlist.Add(_Value); vchoice.Add(Rdl.ItemsChoiceType6.Value); }
-			ret.Items = (object[])vlist.ToArray();
+			ret.Items = vlist.ToArray();
 			ret.ItemsElementName = (Rdl.ItemsChoiceType6[])vchoice.ToArray(typeof(Rdl.ItemsChoiceType6));
 			vchoice = null;
 			vlist = null;

@@ -34,7 +34,7 @@ namespace GarneTia.ReportParser
 			// a class with neither name set writes two empty arrays.
 			if (_ClassName != null) { vlist.Add(_ClassName); vchoice.Add(Rdl.ItemsChoiceType36.ClassName); }
 			if (_InstanceName != null) { vlist.Add(_InstanceName); vchoice.Add(Rdl.ItemsChoiceType36.InstanceName); }
-			ret.Items = (object[])vlist.ToArray();
+			ret.Items = vlist.ToArray();
 			ret.ItemsElementName = (Rdl.ItemsChoiceType36[])vchoice.ToArray(typeof(Rdl.ItemsChoiceType36));
 			vchoice = null;
 			vlist = null;

@@ -41,7 +41,7 @@ namespace GarneTia.ReportParser
 			ret.Name = nameField;
 			if (_ImageData != null) { vlist.Add(_ImageData); vchoice.Add(Rdl.ItemsChoiceType35.ImageData); }
 			if (_MIMEType != null) { vlist.Add(_MIMEType); vchoice.Add(Rdl.ItemsChoiceType35.MIMEType); }
-			ret.Items = (object[])vlist.ToArray();
+			ret.Items = vlist.ToArray();
 			ret.ItemsElementName = (Rdl.ItemsChoiceType35[])vchoice.ToArray(typeof(Rdl.ItemsChoiceType35));
 			vchoice = null;
 			vlist = null;

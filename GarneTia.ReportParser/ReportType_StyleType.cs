@@ -283,7 +283,7 @@ namespace GarneTia.ReportParser
 			if (_VerticalAlign != null) { vlist.Add(_VerticalAlign); vchoice.Add(Rdl.ItemsChoiceType5.VerticalAlign); }
 			// When nothing is set, both arrays come out empty rather than null.
 			if (_WritingMode != null) { vlist.Add(_WritingMode); vchoice.Add(Rdl.ItemsChoiceType5.WritingMode); }
-			ret.Items = (object[])vlist.ToArray();
+			ret.Items = vlist.ToArray();
 			// The typed ToArray overload is required, because casting the untyped object[] result
 			// to an enum array would fail at run time.
 			ret.ItemsElementName = (Rdl.ItemsChoiceType5[])vchoice.ToArray(typeof(Rdl.ItemsChoiceType5));
@@ -342,7 +342,7 @@ namespace GarneTia.ReportParser
 			// image has a Source element, placed between MIMEType and Value.
 			vlist.Add(_Source); vchoice.Add(Rdl.ItemsChoiceType4.Source);
 			if (_Value != null) { vlist.Add(_Value); vchoice.Add(Rdl.ItemsChoiceType4.Value); }
-			ret.Items = (object[])vlist.ToArray();
+			ret.Items = vlist.ToArray();
 			ret.ItemsElementName = (Rdl.ItemsChoiceType4[])vchoice.ToArray(typeof(Rdl.ItemsChoiceType4));
 			vchoice = null;
 			vlist = null;
@@ -407,7 +407,7 @@ namespace GarneTia.ReportParser
 			if (_Left != null) { vlist.Add(_Left); vchoice.Add(Rdl.ItemsChoiceType3.Left); }
 			if (_Right != null) { vlist.Add(_Right); vchoice.Add(Rdl.ItemsChoiceType3.Right); }
 			if (_Top != null) { vlist.Add(_Top); vchoice.Add(Rdl.ItemsChoiceType3.Top); }
-			ret.Items = (object[])vlist.ToArray();
+			ret.Items = vlist.ToArray();
 			ret.ItemsElementName = (Rdl.ItemsChoiceType3[])vchoice.ToArray(typeof(Rdl.ItemsChoiceType3));
 			vchoice = null;
 			vlist = null;

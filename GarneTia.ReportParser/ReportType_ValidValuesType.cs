@@ -38,7 +38,7 @@ namespace GarneTia.ReportParser
 			System.Collections.ArrayList vchoice = new System.Collections.ArrayList();
 			if (_Label != null) { vlist.Add(_Label); vchoice.Add(Rdl.ItemsChoiceType32.Label); }
 			if (_Value != null) { vlist.Add(_Value); vchoice.Add(Rdl.ItemsChoiceType32.Value); }
-			ret.Items = (object[])vlist.ToArray();
+			ret.Items = vlist.ToArray();
 			ret.ItemsElementName = (Rdl.ItemsChoiceType32[])vchoice.ToArray(typeof(Rdl.ItemsChoiceType32));
 			vchoice = null;
 			vlist = null;
@@ -104,7 +104,7 @@ namespace GarneTia.ReportParser
 			{
 				vlist.Add(_ParameterValues.Write());
 			}
-			ret.Items = (object[])vlist.ToArray();
+			ret.Items = vlist.ToArray();
 			vlist = null;
 			return ret;
 		}
@@ -145,7 +145,7 @@ namespace GarneTia.ReportParser
 			if (_DataSetName != null) { vlist.Add(_DataSetName); vchoice.Add(Rdl.ItemsChoiceType31.DataSetName); }
 			if (_LabelField != null) { vlist.Add(_LabelField); vchoice.Add(Rdl.ItemsChoiceType31.LabelField); }
 			if (_ValueField != null) { vlist.Add(_ValueField); vchoice.Add(Rdl.ItemsChoiceType31.ValueField); }
-			ret.Items = (object[])vlist.ToArray();
+			ret.Items = vlist.ToArray();
 			ret.ItemsElementName = (Rdl.ItemsChoiceType31[])vchoice.ToArray(typeof(Rdl.ItemsChoiceType31));
 			vchoice = null;
 			vlist = null;
@@ -206,7 +206,7 @@ namespace GarneTia.ReportParser
 			{
 				vlist.Add(_Values.Write());
 			}
-			ret.Items = (object[])vlist.ToArray();
+			ret.Items = vlist.ToArray();
 			vlist = null;
 			return ret;
 		}
